@@ -75,8 +75,8 @@ namespace i_KurierUPS_GT
 
         private void radButtonUstawieniaDPD_Click(object sender, EventArgs e)
         {
-            UstawieniaUPS frmUstawUPS = new UstawieniaUPS() ;
-            frmUstawUPS.ShowDialog();
+            using (UstawieniaUPS frmUstawUPS = new UstawieniaUPS())
+                frmUstawUPS.ShowDialog();
         }
 
         private void Parametry_Load(object sender, EventArgs e)
