@@ -21,7 +21,7 @@ namespace i_KurierUPS_GT
             Text = "Parametry";
             Load += Parametry_Load;
             radZapisz.Click += radZapisz_Click;
-            radButtonUstawieniaUPS.Click += radButtonUstawieniaDPD_Click;
+            radButtonUstawieniaUPS.Click += radButtonUstawieniaUPS_Click;
         }
     }
 }

@@ -73,7 +73,7 @@ namespace i_KurierUPS_GT
         }
 
 
-        private void radButtonUstawieniaDPD_Click(object sender, EventArgs e)
+        private void radButtonUstawieniaUPS_Click(object sender, EventArgs e)
         {
             using (UstawieniaUPS frmUstawUPS = new UstawieniaUPS())
                 frmUstawUPS.ShowDialog();
