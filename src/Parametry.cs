@@ -54,7 +54,7 @@ namespace i_KurierUPS_GT
                 // leaves the constructor.
                 try
                 {
-                    ParametryPrzesyłki.FromXml(Properties.Settings.Default.ParametryPaczki);
+                    ParametryPrzesyłki.FromXml(pb);
                 }
                 catch (System.InvalidOperationException)
                 {
